@@ -21,6 +21,16 @@ namespace DevExpress.XtraReports.UI
 			set { PrinterSettings.PrinterName = value; }
 		}
 
+		/// <summary>
+		/// Prints to PrinterName. Mono's preview leaves its own controller on the document, so the
+		/// standard one is put back first.
+		/// </summary>
+		public new void Print()
+		{
+			PrintController = new StandardPrintController();
+			base.Print();
+		}
+
 		public void ExportToImage(string path, XtraPrinting.ImageExportOptions options) { Export(path, options.Format); }
 		public void ExportToPdf(string path) { Export(path, ImageFormat.Png); }
 		public void ExportToXlsx(string path) { Export(path, ImageFormat.Png); }
