@@ -98,7 +98,7 @@ namespace NORMERIX
 
 				(documentViewer_Main.DocumentSource as DevExpress.XtraReports.UI.XtraReport).ExportToXlsx(path);
 
-				System.Diagnostics.Process.Start(path);
+				PublicLib.UtilClass.openFile(path);
 			};
 
 			simpleButton_Pdf.Click += (sender, e) =>
@@ -112,7 +112,7 @@ namespace NORMERIX
 
 				(documentViewer_Main.DocumentSource as DevExpress.XtraReports.UI.XtraReport).ExportToPdf(path);
 
-				System.Diagnostics.Process.Start(path);
+				PublicLib.UtilClass.openFile(path);
 			};
 
 			simpleButton_Word.Click += (sender, e) =>
@@ -126,7 +126,7 @@ namespace NORMERIX
 
 				(documentViewer_Main.DocumentSource as DevExpress.XtraReports.UI.XtraReport).ExportToDocx(path);
 
-				System.Diagnostics.Process.Start(path);
+				PublicLib.UtilClass.openFile(path);
 			};
 
 			simpleButton_Image.Click += (sender, e) =>
@@ -153,7 +153,7 @@ namespace NORMERIX
 				}
 				else
 				{
-					System.Diagnostics.Process.Start(path);
+					PublicLib.UtilClass.openFile(path);
 				}
 			};
 

@@ -23,5 +23,22 @@ namespace PublicLib
 
 			return int.TryParse(toStr(value, "").Trim(), System.Globalization.NumberStyles.Number, null, out result) ? result : defaultValue;
 		}
+
+		/// <summary>
+		/// Opens a file with the program the system assigns to it. Mono's Process.Start(path) finds
+		/// xdg-open for a document but never runs it and throws "Access denied", so on Unix
+		/// xdg-open is run directly.
+		/// </summary>
+		public static void openFile(string path)
+		{
+			if (Environment.OSVersion.Platform == PlatformID.Unix)
+			{
+				System.Diagnostics.Process.Start("xdg-open", "\"" + path + "\"");
+			}
+			else
+			{
+				System.Diagnostics.Process.Start(path);
+			}
+		}
 	}
 }
