@@ -149,7 +149,10 @@ namespace NORMERIX
 				// come first.
 				if (checkEdit_ClipboardImage.Checked)
 				{
-					System.Windows.Forms.Clipboard.SetImage(System.Drawing.Image.FromFile((path)));
+					using (System.Drawing.Image image = System.Drawing.Image.FromFile(path))
+					{
+						System.Windows.Forms.Clipboard.SetImage(new System.Drawing.Bitmap(image));
+					}
 				}
 				else
 				{
