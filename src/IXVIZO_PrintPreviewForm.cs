@@ -36,9 +36,9 @@ namespace NORMERIX
 					return;
 				}
 				
-				string str = System.IO.File.ReadAllText(PublicLib.ConstClass._PATH + "printer.ini");
+				string printerIni = System.IO.File.ReadAllText(PublicLib.ConstClass._PATH + "printer.ini");
 
-				if (PublicLib.UtilClass.isNull(str))
+				if (PublicLib.UtilClass.isNull(printerIni))
 				{
 					System.Windows.Forms.MessageBox.Show("프린터 설정 정보가 없습니다. 프린터 설정화면으로 이동합니다.");
 
@@ -49,7 +49,7 @@ namespace NORMERIX
 
 				// printer.ini holds JSON, and its "A4" key names the target printer. A missing key
 				// gives an empty name, which leads to the setup screen.
-				string a4 = PublicLib.UtilClass.toStr(Newtonsoft.Json.Linq.JObject.Parse(str)["A4"], "");
+				string a4 = PublicLib.UtilClass.toStr(Newtonsoft.Json.Linq.JObject.Parse(printerIni)["A4"], "");
 
 				if (PublicLib.UtilClass.isNull(a4))
 				{
@@ -60,7 +60,7 @@ namespace NORMERIX
 					return;
 				}
 
-				DevExpress.XtraReports.UI.XtraReport report = (documentViewer_Main.DocumentSource as DevExpress.XtraReports.UI.XtraReport);
+				DevExpress.XtraReports.UI.XtraReport report = documentViewer_Main.DocumentSource as DevExpress.XtraReports.UI.XtraReport;
 
 				// Turned off so the margin prompt does not appear during each pass of the copy
 				// loop.
